@@ -19,12 +19,12 @@ public class FacebookShare : MonoBehaviour
     public virtual void share_Image()
     {
         var text1 = "https://www.facebook.com/sharer/sharer.php?"; //main link
-        var text2 = "u=" + "http://classroomclipart.com/images/gallery/Clipart/Animals/Cat_Clipart/cat-kitten-910.jpg";
-        var text3 = "&caption=" + WWW.EscapeURL("Good3");
+        var image_link = "u=" + "http://classroomclipart.com/images/gallery/Clipart/Animals/Cat_Clipart/cat-kitten-910.jpg";
+        var caption = "&caption=" + WWW.EscapeURL("Good3");
         var url = text1;
         // Only the query part is escaped; escaping the sharer base would turn its ? and slashes
         // into literal text.
-        url += Uri.EscapeUriString(text2 + text3);
+        url += Uri.EscapeUriString(image_link + caption);
         Application.OpenURL(url);
     }
 
@@ -35,12 +35,12 @@ public class FacebookShare : MonoBehaviour
     {
         var text1 = "https://www.facebook.com/sharer/sharer.php?";
         var appstore_link = "u=" + "https://play.google.com/store/apps/details?id=com.example.stuntgame";
-        var text2 = "&caption=" + WWW.EscapeURL("Good3");
-        var text3 = "&description=" + WWW.EscapeURL("Good2");
+        var caption = "&caption=" + WWW.EscapeURL("Good3");
+        var description = "&description=" + WWW.EscapeURL("Good2");
         var url = text1;
         // Uri.EscapeUriString leaves reserved characters such as ?, & and = untouched, so the
         // parameter separators built above still split the query.
-        url += Uri.EscapeUriString(appstore_link + text2 + text3);
+        url += Uri.EscapeUriString(appstore_link + caption + description);
         Application.OpenURL(url);
     }
     public virtual void FacebookLike()
