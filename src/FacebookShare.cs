@@ -18,10 +18,9 @@ public class FacebookShare : MonoBehaviour
      */
     public virtual void share_Image()
     {
-        var text1 = "https://www.facebook.com/sharer/sharer.php?"; //main link
+        var url = "https://www.facebook.com/sharer/sharer.php?"; //main link
         var image_link = "u=" + "http://classroomclipart.com/images/gallery/Clipart/Animals/Cat_Clipart/cat-kitten-910.jpg";
         var caption = "&caption=" + WWW.EscapeURL("Good3");
-        var url = text1;
         // Only the query part is escaped; escaping the sharer base would turn its ? and slashes
         // into literal text.
         url += Uri.EscapeUriString(image_link + caption);
@@ -33,11 +32,10 @@ public class FacebookShare : MonoBehaviour
      */
     public virtual void share_Appstore_link()
     {
-        var text1 = "https://www.facebook.com/sharer/sharer.php?";
+        var url = "https://www.facebook.com/sharer/sharer.php?";
         var appstore_link = "u=" + "https://play.google.com/store/apps/details?id=com.example.stuntgame";
         var caption = "&caption=" + WWW.EscapeURL("Good3");
         var description = "&description=" + WWW.EscapeURL("Good2");
-        var url = text1;
         // Uri.EscapeUriString leaves reserved characters such as ?, & and = untouched, so the
         // parameter separators built above still split the query.
         url += Uri.EscapeUriString(appstore_link + caption + description);
